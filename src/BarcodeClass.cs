@@ -1,0 +1,8 @@
+namespace KASSA_1._0.Components
+{
+    class BarcodeClass
+    {
+
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace KASSA_1._0.Components
+{
+    class DataGridViewSample
+    {
+        public class Book
+        {
+        }
+    }
+}

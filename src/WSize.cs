@@ -17,7 +17,7 @@ namespace KASSA_1._0.Components
 
         public static void Main(string el)
         {
-            Kassa kassacontrol = new Kassa();
+            Kassa kassacontrol = (Kassa)Application.OpenForms[el];
 
             if (SizeWidth == 1366) { kassacontrol.button1.Top = 620; kassacontrol.linkLabel1.Left = 1163; kassacontrol.button2.Top = 620; kassacontrol.button3.Top = 620; kassacontrol.label2.Top = 590; kassacontrol.label2.Left = 590; kassacontrol.label30.Left = 1252; kassacontrol.dataGridView1.Height = 520; }
         }

@@ -15,6 +15,12 @@ namespace KASSA_1._0
         private void Kassa_Load(object sender, EventArgs e)
         {
             WSize.Main(Name);
+            label30.Text = new KassaVersion().AboutVersion();
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            new KassaVersion().DownloadVersion();
         }
     }
 }

@@ -24,7 +24,7 @@ namespace KASSA_1._0.Components
 
             var responseContent = string.Empty;
 
-            var request = new HttpRequestMessage(HttpMethod.Post, "http://203.0.113.10/api/product");
+            var request = new HttpRequestMessage(HttpMethod.Post, Connect.Server + "/api/product");
             request.Content = content;
             httpClient.DefaultRequestHeaders.Authorization =
             new AuthenticationHeaderValue("Bearer", token);
@@ -41,7 +41,7 @@ namespace KASSA_1._0.Components
             KassaRegistry KassaRegistryvar = new KassaRegistry();
             String token = (KassaRegistryvar.KassaRegistryInfo("login"));
 
-            string url = "http://203.0.113.10/api/product";
+            string url = Connect.Server + "/api/product";
             WebClient client = new WebClient();
 
             client.Headers[HttpRequestHeader.ContentType] = "application/json; charset=utf-8";
@@ -59,7 +59,7 @@ namespace KASSA_1._0.Components
             KassaRegistry KassaRegistryvar = new KassaRegistry();
             String token = (KassaRegistryvar.KassaRegistryInfo("login"));
 
-            string url = "http://203.0.113.10/api/product";
+            string url = Connect.Server + "/api/product";
             WebClient client = new WebClient();
 
             client.Headers[HttpRequestHeader.ContentType] = "application/json";
@@ -73,7 +73,7 @@ namespace KASSA_1._0.Components
         public string Auth(string login, string password)
         {
 
-            string RequestBaseUrl = "http://203.0.113.10/api/auth";
+            string RequestBaseUrl = Connect.Server + "/api/auth";
 
             WebClient client = new WebClient();
 

@@ -5,11 +5,13 @@ using System.Net;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
+using System.Configuration;
 
 namespace KASSA_1._0.Components
 {
     class Connect
     {
+        public static string Server = ConfigurationManager.AppSettings["server"];
 
         public static bool Internet()
 
@@ -17,7 +19,7 @@ namespace KASSA_1._0.Components
         {
             try
             {
-                System.Net.Dns.GetHostEntry("203.0.113.10");
+                System.Net.Dns.GetHostEntry(new System.Uri(Server).Host);
 
                 return true;
 

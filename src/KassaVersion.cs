@@ -17,7 +17,7 @@ namespace KASSA_1._0.Components
         string exename = AppDomain.CurrentDomain.FriendlyName;
         String exepath = System.Reflection.Assembly.GetEntryAssembly().Location; // Его путь программы
 
-        string LocalApppath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData); // Apps Local\
+        string LocalApppath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + Path.DirectorySeparatorChar; // Apps Local\
 
         WebClient client = new WebClient(); // Загрузка данных с API
 
@@ -55,7 +55,7 @@ namespace KASSA_1._0.Components
             Directory.SetCurrentDirectory(AppContext.BaseDirectory); //инициализация папки в которой этот файл
 
 
-            return client.DownloadString("http://203.0.113.10/ver.php"); //Получение версии с сервера
+            return client.DownloadString(Connect.Server + "/ver.php"); //Получение версии с сервера
         }
 
         public async void DownloadVersion()
@@ -65,7 +65,7 @@ namespace KASSA_1._0.Components
                 if (Connect.Internet())
                 {
 
-                    Version serverV = Version.Parse(await HttpResponse("http://203.0.113.10/ver.php"));
+                    Version serverV = Version.Parse(await HttpResponse(Connect.Server + "/ver.php"));
 
 
 
@@ -86,11 +86,11 @@ namespace KASSA_1._0.Components
                         if (File.Exists(LocalApppath + "KassaSetup.msi")) { File.Delete(LocalApppath + "KassaSetup.msi"); }
                         if (File.Exists(LocalApppath + "KassaUnistall.exe")) { File.Delete(LocalApppath + "KassaUnistall.exe"); }
 
-                        using (var stream = await client.GetStreamAsync(String.Format("http://203.0.113.10/install/{0}/KassaSetup.msi", serverV)))
+                        using (var stream = await client.GetStreamAsync(String.Format(Connect.Server + "/install/{0}/KassaSetup.msi", serverV)))
                         using (var file = new FileStream(LocalApppath + "KassaSetup.msi", FileMode.CreateNew))
                             await stream.CopyToAsync(file);
 
-                        using (var stream = await client.GetStreamAsync(String.Format("http://203.0.113.10/install/{0}/Unistall.exe", serverV)))
+                        using (var stream = await client.GetStreamAsync(String.Format(Connect.Server + "/install/{0}/Unistall.exe", serverV)))
                         using (var file = new FileStream(LocalApppath + "KassaUnistall.exe", FileMode.CreateNew))
                             await stream.CopyToAsync(file);
 

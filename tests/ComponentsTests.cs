@@ -7,6 +7,28 @@ namespace KASSA_1._0.Tests
 {
     public class ComponentsTests
     {
+        internal const string Stub = "http://127.0.0.1:8081";
+
+        public ComponentsTests()
+        {
+            Connect.Server = Stub;
+        }
+
+        [Fact]
+        public void InternetResolvesServerHost()
+        {
+            Assert.True(Connect.Internet());
+            Connect.Server = "http://kassa.invalid";
+            Assert.False(Connect.Internet());
+        }
+
+        [Fact]
+        public void ServerVersionIsNewer()
+        {
+            KassaVersion version = new KassaVersion();
+            Assert.Equal("1.0.1", version.ServerVersion());
+            Assert.Equal("", version.CompareVersion());
+        }
         [Fact]
         public void RegistryKeepsValueUntilDeleted()
         {

@@ -17,5 +17,15 @@ namespace KASSA_1._0.Tests
                 Assert.Equal(1252, kassa.label30.Left);
             }
         }
+
+        [Fact]
+        public void VersionLabelShowsProgramVersion()
+        {
+            using (Kassa kassa = new Kassa())
+            {
+                kassa.Show();
+                Assert.Equal("1.0.0", kassa.label30.Text);
+            }
+        }
     }
 }

@@ -29,6 +29,7 @@ namespace KASSA_1._0.Tests
             Assert.Equal("1.0.1", version.ServerVersion());
             Assert.Equal("", version.CompareVersion());
         }
+
         [Fact]
         public void RegistryKeepsValueUntilDeleted()
         {

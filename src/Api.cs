@@ -83,8 +83,8 @@ namespace KASSA_1._0.Components
             client.Headers[HttpRequestHeader.Authorization] = "Basic " + base64;
 
             System.Collections.Specialized.NameValueCollection outgoing = new System.Collections.Specialized.NameValueCollection();
-            outgoing["username"] = "john_doe";
-            outgoing["password"] = "secretpassword";
+            outgoing["username"] = name;
+            outgoing["password"] = pass;
 
             byte[] responsebytes = client.UploadValues(RequestBaseUrl, "POST", outgoing);
 

@@ -19,7 +19,7 @@ namespace KASSA_1._0.Components
         {
             try
             {
-                System.Net.Dns.GetHostEntry(new System.Uri(Server).Host);
+                System.Net.Dns.GetHostAddresses(new System.Uri(Server).Host);
 
                 return true;
 

@@ -65,7 +65,7 @@ namespace KASSA_1._0.Components
                 if (Connect.Internet())
                 {
 
-                    Version serverV = Version.Parse(await HttpResponse(Connect.Server + "/ver.php"));
+                    if (!Version.TryParse(await HttpResponse(Connect.Server + "/ver.php"), out Version serverV)) { MessageBox.Show("Сервис недоступен!"); return; }
 
 
 
@@ -112,9 +112,16 @@ namespace KASSA_1._0.Components
         {
             using (var httpClient = new HttpClient())
             {
-                var response = await httpClient.GetAsync(line);
+                try
+                {
+                    var response = await httpClient.GetAsync(line);
 
-                return response.IsSuccessStatusCode ? await response.Content.ReadAsStringAsync() : null;
+                    return response.IsSuccessStatusCode ? await response.Content.ReadAsStringAsync() : null;
+                }
+                catch (HttpRequestException)
+                {
+                    return null;
+                }
             }
         }
     }

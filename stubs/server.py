@@ -1,7 +1,8 @@
 #!/usr/bin/env python3
 # Заглушка сервера магазина: a small working replacement of the shop's server for KASSA 1.0,
 # on 127.0.0.1. Usage: python3 stubs/server.py [port]   (default 8080)
-import base64, json, os, secrets, sys
+import json, os, secrets, sys
+from urllib.parse import parse_qs
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 
 CASHIERS = {"kassir": "12345"}
@@ -25,8 +26,9 @@ class Handler(BaseHTTPRequestHandler):
         body = self.rfile.read(int(self.headers.get("Content-Length", 0)))
         kind, _, cred = self.headers.get("Authorization", "").partition(" ")
         if self.path == "/api/auth":
-            user, _, password = base64.b64decode(cred).decode().partition(":")
-            if kind != "Basic" or CASHIERS.get(user) != password:
+            form = parse_qs(body.decode())
+            user, password = form.get("username", [""])[0], form.get("password", [""])[0]
+            if CASHIERS.get(user) != password:
                 return self.answer(status=401)
             token = secrets.token_hex(16)
             tokens.add(token)

@@ -1,4 +1,6 @@
+using System.Linq;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 
 using KASSA_1._0.Components;
 using Xunit;
@@ -54,6 +56,24 @@ namespace KASSA_1._0.Tests
             using (Kassa kassa = Shown())
             {
                 Assert.Equal("1.0.0", kassa.label30.Text);
+            }
+        }
+
+        [Fact]
+        public void UpdateWithoutServerVersionSaysUnavailable()
+        {
+            int boxes = 0;
+            using (Kassa kassa = Shown())
+            using (Timer timer = new Timer { Interval = 100, Enabled = true })
+            {
+                timer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != kassa).ToList()) { box.Close(); boxes++; } };
+                foreach (string server in new[] { ComponentsTests.Stub + "/nothing", "http://127.0.0.1:1" })
+                {
+                    Connect.Server = server;
+                    new KassaVersion().DownloadVersion();
+                    for (int i = 0; i < 100 && boxes < 1; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    Assert.Equal(1, boxes--);
+                }
             }
         }
 

@@ -22,16 +22,12 @@ namespace KASSA_1._0.Components
 
             StringContent content = new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(jsondata), Encoding.UTF8, "application/json");
 
-            var responseContent = string.Empty;
-
             var request = new HttpRequestMessage(HttpMethod.Post, Connect.Server + "/api/product");
             request.Content = content;
             httpClient.DefaultRequestHeaders.Authorization =
             new AuthenticationHeaderValue("Bearer", token);
             var response = await httpClient.SendAsync(request);
-            responseContent = await response.Content.ReadAsStringAsync();
-
-            InboxData = responseContent;
+            InboxData = await response.Content.ReadAsStringAsync();
 
         }
 
@@ -77,14 +73,12 @@ namespace KASSA_1._0.Components
 
             WebClient client = new WebClient();
 
-            string name = login;
-            string pass = password;
-            string base64 = Convert.ToBase64String(Encoding.ASCII.GetBytes(name + ":" + pass));
+            string base64 = Convert.ToBase64String(Encoding.ASCII.GetBytes(login + ":" + password));
             client.Headers[HttpRequestHeader.Authorization] = "Basic " + base64;
 
             System.Collections.Specialized.NameValueCollection outgoing = new System.Collections.Specialized.NameValueCollection();
-            outgoing["username"] = name;
-            outgoing["password"] = pass;
+            outgoing["username"] = login;
+            outgoing["password"] = password;
 
             byte[] responsebytes = client.UploadValues(RequestBaseUrl, "POST", outgoing);
 

@@ -41,10 +41,7 @@ namespace KASSA_1._0.Components
 
         public string AboutVersion()
         {
-
-            string version = ToVersion;
-
-            return version;
+            return ToVersion;
         }
 
 

@@ -12,7 +12,7 @@ namespace KASSA_1._0.Components
 {
     public class KassaVersion
     {
-        string ToVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(3); //Текущая версия приложения
+        string CurrentVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(3); //Текущая версия приложения
 
         string exename = AppDomain.CurrentDomain.FriendlyName;
         String exepath = System.Reflection.Assembly.GetEntryAssembly().Location; // Его путь программы
@@ -30,7 +30,7 @@ namespace KASSA_1._0.Components
 
             Version serverV = Version.Parse(ServerVersion());
 
-            if (Version.Parse(ToVersion) == serverV)
+            if (Version.Parse(CurrentVersion) == serverV)
             {
                 bool_vers = "true";
 
@@ -41,7 +41,7 @@ namespace KASSA_1._0.Components
 
         public string AboutVersion()
         {
-            return ToVersion;
+            return CurrentVersion;
         }
 
 
@@ -68,7 +68,7 @@ namespace KASSA_1._0.Components
 
 
 
-                    if (Version.Parse(ToVersion) == serverV)
+                    if (Version.Parse(CurrentVersion) == serverV)
                     {
                         MessageBox.Show("У вас самая новая версия.");
 
